@@ -1,0 +1,303 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+
+namespace ResourceCreator
+{
+    public partial class Form1 : global::System.Windows.Forms.Form
+    {
+        private string exePath;
+        private string ResPath;
+        private string SelectedPath;
+        private string ZipPath;
+        private ZipArchive SampleZîp;
+        private string tempPath;
+
+        public Form1()
+        {
+            this.Load += new global::System.EventHandler(this.Form1_Load);
+            this.Shown += new global::System.EventHandler(this.Form1_Shown);
+            exePath = Application.StartupPath;
+            ResPath = My.MySettingsProperty.Settings.ResPath;
+            SelectedPath = "";
+            ZipPath = "";
+            tempPath = Path.GetTempPath() + "/FennoVia/";
+            this.InitializeComponent();
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            CheckedListBox1.Items.Clear();
+            CheckedListBox2.Items.Clear();
+            if (!File.Exists(exePath + @"\" + "sample.zip"))
+                File.WriteAllBytes(exePath + @"\" + "sample.zip", My.Resources.Resources.sample);
+            ZipPath = exePath + @"\" + "sample.zip";
+        }
+
+        private void Form1_Shown(object sender, EventArgs e)
+        {
+            while (ResPath == "")
+                GetResFolder();
+            {
+                var withBlock = new TreeNode();
+                withBlock.Text = ResPath;
+                withBlock.Tag = ResPath;
+                withBlock.Nodes.Add("*DUMMY*");
+                TreeView1.Nodes.Add(withBlock);
+            }
+            SampleZîp = ZipFile.Open(ZipPath, ZipArchiveMode.Read);
+            foreach (string rout_ in GetFoldersList("routine"))
+                CheckedListBox1.Items.Add(rout_);
+            foreach (string rout_ in GetFoldersList("additionnal"))
+                CheckedListBox2.Items.Add(rout_);
+        }
+
+        private void TreeView1_BeforeCollapse(object sender, TreeViewCancelEventArgs e)
+        {
+            e.Node.Nodes.Clear();
+            e.Node.Nodes.Add("*DUMMY*");
+        }
+
+        private void TreeView1_BeforeExpand(object sender, TreeViewCancelEventArgs e)
+        {
+            e.Node.Nodes.Clear();
+            var selpath = new DirectoryInfo(e.Node.Tag.ToString());
+            DirectoryInfo[] dirinfo = selpath.GetDirectories();
+            for (int i = 0, loopTo = dirinfo.Length - 1; i <= loopTo; i++)
+            {
+                DirectoryInfo dir = dirinfo[i];
+                {
+                    var withBlock = new TreeNode();
+                    withBlock.Tag = dir.FullName;
+                    withBlock.Text = dir.Name;
+                    withBlock.Nodes.Add("*DUMMY*");
+                    e.Node.Nodes.Add(withBlock);
+                }
+            }
+        }
+
+        private void TreeView1_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+            string path = e.Node.Text;
+            TreeNode parent = e.Node.Parent;
+            while (!path.Contains(ResPath))
+            {
+                path = parent.Text + @"\" + path;
+                parent = parent.Parent;
+            }
+            path = path.Replace(@"\\", @"\");
+            SelectedPath = path + @"\";
+            this.Text = "FiveM ResourceCreator ByLandelix           Selected path : " + SelectedPath.Replace(@"\\", @"\");
+        }
+
+        private void Button2_Click(object sender, EventArgs e)
+        {
+            My.MySettingsProperty.Settings.ResPath = "";
+            My.MySettingsProperty.Settings.Save();
+        }
+
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            if (TextBox1.Text != "")
+            {
+                if (SelectedPath == "")
+                    SelectedPath = ResPath;
+                string Path = SelectedPath + TextBox1.Text;
+                if (Directory.Exists(tempPath))
+                    Directory.Delete(tempPath, true);
+                if (Directory.Exists(SelectedPath + TextBox1.Text))
+                {
+                    if (Interaction.MsgBox("Destination folder is not empty should i override all files ?", MsgBoxStyle.YesNo, "...") == MsgBoxResult.Yes)
+                        Directory.Delete(SelectedPath + TextBox1.Text, true);
+                    else
+                    {
+                        return;
+                    }
+                }
+                ZipFile.ExtractToDirectory(exePath + @"\" + "sample.zip", tempPath);
+                Directory.Move(tempPath + "base", Path);
+                lbl_routines.Text = "Routines :";
+                foreach (string dll_name in GetCheckListBox(CheckedListBox1))
+                {
+                    lbl_routines.Text = lbl_routines.Text + "\r\n  - " + dll_name;
+                    var list_ = new List<string>();
+                    string resultsClient;
+                    foreach (string _resultsClient in GetIni(tempPath + @"routine\" + "mapfile.ini", "ClientFile"))
+                    {
+                        resultsClient = _resultsClient;
+                        list_ = ReadFile(tempPath + @"routine" + @"\" + dll_name + @"\" + "client.lua");
+                        WriteFile(Path + @"\" + resultsClient, list_, dll_name);
+                    }
+                    string resultsServer;
+                    foreach (string _resultsServer in GetIni(tempPath + @"routine" + @"\" + "mapfile.ini", "ServerFile"))
+                    {
+                        resultsServer = _resultsServer;
+                        list_ = ReadFile(tempPath + @"routine" + @"\" + dll_name + @"\" + "server.lua");
+                        WriteFile(Path + @"\" + resultsServer, list_, dll_name);
+                    }
+                }
+                lbl_add.Text = "Additionnals :";
+                foreach (string _dll_name in GetCheckListBox(CheckedListBox2))
+                {
+                    string dll_name = _dll_name;
+                    lbl_add.Text = lbl_add.Text + "\r\n  - " + dll_name;
+                    Directory.Move(tempPath + @"additionnal\" + dll_name, Path + @"\" + dll_name);
+                    var list_add = new List<string>();
+                    list_add = ReadFile(tempPath + @"additionnal" + @"\" + dll_name + ".lua");
+                    WriteFile(Path + @"\fxmanifest.lua", list_add, dll_name);
+                }
+                Timer1.Start();
+                Directory.Delete(tempPath, true);
+            }
+            else
+            {
+                Interaction.MsgBox("Resource name field is empty.", MsgBoxStyle.OkOnly);
+            }
+        }
+
+        public void WriteFile(string path, List<string> list, string label)
+        {
+            if (list is object)
+            {
+                using (StreamWriter sw = new StreamWriter(path, true))
+                {
+                    string result;
+                    sw.WriteLine("------------ " + label + " ------------");
+                    foreach (string _result in list)
+                    {
+                        result = _result;
+                        sw.WriteLine(result);
+                    }
+                }
+            }
+        }
+
+        public List<string> ReadFile(string path)
+        {
+            List<string> ReadFile = default;
+            string line;
+            if (File.Exists(path))
+            {
+                var list = new List<string>();
+                using (StreamReader sr = new StreamReader(path))
+                {
+                    line = sr.ReadLine();
+                    while (line != null)
+                    {
+                        list.Add(line);
+                        Console.WriteLine(line);
+                        line = sr.ReadLine();
+                    }
+                }
+                ReadFile = list;
+            }
+
+            return ReadFile;
+        }
+
+        public List<string> GetCheckListBox(CheckedListBox check)
+        {
+            var list_ = new List<string>();
+            foreach (object item in check.CheckedItems)
+            {
+                if (check.GetItemCheckState(check.Items.IndexOf(item)) != CheckState.Unchecked)
+                    list_.Add(item.ToString());
+            }
+
+            return list_;
+        }
+
+        public void GetResFolder()
+        {
+            var path = new FolderBrowserDialog();
+            if (path.ShowDialog() == DialogResult.OK)
+            {
+                if (path.SelectedPath.Contains("resources"))
+                {
+                    My.MySettingsProperty.Settings.ResPath = path.SelectedPath + @"\";
+                    ResPath = My.MySettingsProperty.Settings.ResPath;
+                    My.MySettingsProperty.Settings.Save();
+                }
+                else
+                {
+                    Interaction.MsgBox("Merci de sélectionner votre dossier resources", MsgBoxStyle.OkOnly);
+                }
+            }
+        }
+
+        public List<string> GetFoldersList(string path)
+        {
+            var ReadFile = new List<string>();
+            foreach (ZipArchiveEntry entry in SampleZîp.Entries)
+            {
+                if (entry.Name == "" & Regex.Matches(entry.FullName, Regex.Escape(@"/")).Count == 2 & entry.FullName.Contains(path))
+                    ReadFile.Add(entry.FullName.Replace(path, "").Replace(@"/", ""));
+            }
+
+            return ReadFile;
+        }
+
+        public void UnzipBase(string path)
+        {
+            foreach (ZipArchiveEntry entry in SampleZîp.Entries)
+            {
+                if (entry.Name == "" & Regex.Matches(entry.FullName, Regex.Escape(@"/")).Count == 2 & entry.FullName.Contains(path))
+                {
+                }
+            }
+        }
+
+        public List<string> GetIni(string FileName, string KeyName)
+        {
+            var IniFile = new List<string>();
+            if (File.Exists(FileName))
+            {
+                string[] IniFileLines = File.ReadAllLines(FileName);
+                for (int i = 0, loopTo = IniFileLines.Length - 1; i <= loopTo; i++)
+                {
+                    string line = IniFileLines[i];
+                    if (line.ToLower().StartsWith(KeyName.ToLower()))
+                    {
+                        string[] kvp = line.Split(new char[] { '=' });
+                        if (kvp.Length > 1)
+                            IniFile.Add(kvp[1]);
+                    }
+                }
+            }
+
+            return IniFile;
+        }
+
+        private void TextBox1_TextChanged(object sender, EventArgs e)
+        {
+            lbl_resource.Text = "Resource name : \r\n  " + TextBox1.Text;
+        }
+
+        private void Timer1_Tick(object sender, EventArgs e)
+        {
+            Timer1.Interval = 5000;
+            Panel1.Visible = !Panel1.Visible;
+            if (!Panel1.Visible)
+            {
+                Timer1.Stop();
+                Timer1.Interval = 1;
+            }
+        }
+
+        private void SplitContainer1_Panel2_Paint(object sender, PaintEventArgs e)
+        {
+        }
+
+        private void Lbl_routines_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Lbl_add_Click(object sender, EventArgs e)
+        {
+        }
+    }
+}
