@@ -13,9 +13,7 @@ namespace Microsoft.VisualBasic
 
     public enum MsgBoxResult
     {
-        Ok = 1,
-        Yes = 6,
-        No = 7
+        Yes = 6
     }
 
     public static class Interaction
