@@ -119,7 +119,7 @@ namespace ResourceCreator
                     }
                 }
                 ZipFile.ExtractToDirectory(exePath + @"\" + "sample.zip", tempPath);
-                Directory.Move(tempPath + "base", Path);
+                MoveFolder(tempPath + "base", Path);
                 lbl_routines.Text = "Routines :";
                 foreach (string dll_name in GetCheckListBox(CheckedListBox1))
                 {
@@ -145,7 +145,7 @@ namespace ResourceCreator
                 {
                     string dll_name = _dll_name;
                     lbl_add.Text = lbl_add.Text + "\r\n  - " + dll_name;
-                    Directory.Move(tempPath + @"additionnal\" + dll_name, Path + @"\" + dll_name);
+                    MoveFolder(tempPath + @"additionnal\" + dll_name, Path + @"\" + dll_name);
                     var list_add = new List<string>();
                     list_add = ReadFile(tempPath + @"additionnal" + @"\" + dll_name + ".lua");
                     WriteFile(Path + @"\fxmanifest.lua", list_add, dll_name);
@@ -157,6 +157,15 @@ namespace ResourceCreator
             {
                 Interaction.MsgBox("Resource name field is empty.", MsgBoxStyle.OkOnly);
             }
+        }
+
+        public void MoveFolder(string source, string dest)
+        {
+            Directory.CreateDirectory(dest);
+            foreach (string file in Directory.GetFiles(source))
+                File.Move(file, dest + @"\" + Path.GetFileName(file));
+            foreach (string dir in Directory.GetDirectories(source))
+                MoveFolder(dir, dest + @"\" + Path.GetFileName(dir));
         }
 
         public void WriteFile(string path, List<string> list, string label)

@@ -16,7 +16,8 @@ namespace ResourceCreator.Tests
 
         public Form1Tests()
         {
-            resources = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "resources");
+            // Another drive than the temp folder that Create unpacks the template into.
+            resources = Path.Combine(Directory.Exists("/dev/shm") ? "/dev/shm" : Path.GetTempPath(), Guid.NewGuid().ToString("N"), "resources");
             Directory.CreateDirectory(Path.Combine(resources, "maps"));
             My.MySettingsProperty.Settings.ResPath = resources + @"\";
             File.Delete(Path.Combine(Application.StartupPath, "sample.zip"));
