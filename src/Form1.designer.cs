@@ -236,6 +236,8 @@ namespace ResourceCreator
                     Interaction.MsgBox("Merci de sélectionner votre dossier resources", MsgBoxStyle.OkOnly);
                 }
             }
+            else
+                Environment.Exit(0);
         }
 
         public List<string> GetFoldersList(string path)
