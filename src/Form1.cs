@@ -14,7 +14,7 @@ namespace ResourceCreator
         private string ResPath;
         private string SelectedPath;
         private string ZipPath;
-        private ZipArchive SampleZîp;
+        private ZipArchive SampleZip;
         private string tempPath;
 
         public Form1()
@@ -49,7 +49,7 @@ namespace ResourceCreator
                 withBlock.Nodes.Add("*DUMMY*");
                 TreeView1.Nodes.Add(withBlock);
             }
-            SampleZîp = ZipFile.Open(ZipPath, ZipArchiveMode.Read);
+            SampleZip = ZipFile.Open(ZipPath, ZipArchiveMode.Read);
             foreach (string rout_ in GetFoldersList("routine"))
                 CheckedListBox1.Items.Add(rout_);
             foreach (string rout_ in GetFoldersList("additionnal"))
@@ -243,7 +243,7 @@ namespace ResourceCreator
         public List<string> GetFoldersList(string path)
         {
             var ReadFile = new List<string>();
-            foreach (ZipArchiveEntry entry in SampleZîp.Entries)
+            foreach (ZipArchiveEntry entry in SampleZip.Entries)
             {
                 if (entry.Name == "" & Regex.Matches(entry.FullName, Regex.Escape(@"/")).Count == 2 & entry.FullName.Contains(path))
                     ReadFile.Add(entry.FullName.Replace(path, "").Replace(@"/", ""));
@@ -254,7 +254,7 @@ namespace ResourceCreator
 
         public void UnzipBase(string path)
         {
-            foreach (ZipArchiveEntry entry in SampleZîp.Entries)
+            foreach (ZipArchiveEntry entry in SampleZip.Entries)
             {
                 if (entry.Name == "" & Regex.Matches(entry.FullName, Regex.Escape(@"/")).Count == 2 & entry.FullName.Contains(path))
                 {
