@@ -1,5 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
-
 namespace ResourceCreator
 {
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
@@ -165,7 +163,7 @@ namespace ResourceCreator
             Panel1.Visible = false;
             // lbl_resource
             lbl_resource.AutoSize = true;
-            lbl_resource.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            lbl_resource.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             lbl_resource.Location = new global::System.Drawing.Point(14, 14);
             lbl_resource.Name = "lbl_resource";
             lbl_resource.Size = new global::System.Drawing.Size(110, 16);
@@ -175,7 +173,7 @@ namespace ResourceCreator
             lbl_routines.Anchor = ((global::System.Windows.Forms.AnchorStyles)((global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Left)
             | global::System.Windows.Forms.AnchorStyles.Right));
             lbl_routines.AutoSize = true;
-            lbl_routines.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            lbl_routines.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             lbl_routines.Location = new global::System.Drawing.Point(176, 14);
             lbl_routines.Name = "lbl_routines";
             lbl_routines.Size = new global::System.Drawing.Size(67, 16);
@@ -185,7 +183,7 @@ namespace ResourceCreator
             lbl_add.Anchor = ((global::System.Windows.Forms.AnchorStyles)((global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Left)
             | global::System.Windows.Forms.AnchorStyles.Right));
             lbl_add.AutoSize = true;
-            lbl_add.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            lbl_add.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             lbl_add.Location = new global::System.Drawing.Point(309, 14);
             lbl_add.Name = "lbl_add";
             lbl_add.Size = new global::System.Drawing.Size(88, 16);

@@ -31,12 +31,4 @@ namespace Microsoft.VisualBasic.CompilerServices
     public sealed class DesignerGeneratedAttribute : Attribute
     {
     }
-
-    public static class Conversions
-    {
-        public static byte ToByte(string Value)
-        {
-            return byte.Parse(Value);
-        }
-    }
 }
