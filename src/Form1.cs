@@ -42,13 +42,11 @@ namespace ResourceCreator
         {
             while (ResPath == "")
                 GetResFolder();
-            {
-                var withBlock = new TreeNode();
-                withBlock.Text = ResPath;
-                withBlock.Tag = ResPath;
-                withBlock.Nodes.Add("*DUMMY*");
-                TreeView1.Nodes.Add(withBlock);
-            }
+            var node = new TreeNode();
+            node.Text = ResPath;
+            node.Tag = ResPath;
+            node.Nodes.Add("*DUMMY*");
+            TreeView1.Nodes.Add(node);
             SampleZip = ZipFile.Open(ZipPath, ZipArchiveMode.Read);
             foreach (string rout_ in GetFoldersList("routine"))
                 CheckedListBox1.Items.Add(rout_);
@@ -67,16 +65,13 @@ namespace ResourceCreator
             e.Node.Nodes.Clear();
             var selpath = new DirectoryInfo(e.Node.Tag.ToString());
             DirectoryInfo[] dirinfo = selpath.GetDirectories();
-            for (int i = 0, loopTo = dirinfo.Length - 1; i <= loopTo; i++)
+            foreach (DirectoryInfo dir in dirinfo)
             {
-                DirectoryInfo dir = dirinfo[i];
-                {
-                    var withBlock = new TreeNode();
-                    withBlock.Tag = dir.FullName;
-                    withBlock.Text = dir.Name;
-                    withBlock.Nodes.Add("*DUMMY*");
-                    e.Node.Nodes.Add(withBlock);
-                }
+                var node = new TreeNode();
+                node.Tag = dir.FullName;
+                node.Text = dir.Name;
+                node.Nodes.Add("*DUMMY*");
+                e.Node.Nodes.Add(node);
             }
         }
 
@@ -124,30 +119,24 @@ namespace ResourceCreator
                 foreach (string dll_name in GetCheckListBox(CheckedListBox1))
                 {
                     lbl_routines.Text = lbl_routines.Text + "\r\n  - " + dll_name;
-                    var list_ = new List<string>();
-                    string resultsClient;
-                    foreach (string _resultsClient in GetIni(tempPath + @"routine\" + "mapfile.ini", "ClientFile"))
+                    List<string> list_;
+                    foreach (string resultsClient in GetIni(tempPath + @"routine\" + "mapfile.ini", "ClientFile"))
                     {
-                        resultsClient = _resultsClient;
                         list_ = ReadFile(tempPath + @"routine" + @"\" + dll_name + @"\" + "client.lua");
                         WriteFile(Path + @"\" + resultsClient, list_, dll_name);
                     }
-                    string resultsServer;
-                    foreach (string _resultsServer in GetIni(tempPath + @"routine" + @"\" + "mapfile.ini", "ServerFile"))
+                    foreach (string resultsServer in GetIni(tempPath + @"routine" + @"\" + "mapfile.ini", "ServerFile"))
                     {
-                        resultsServer = _resultsServer;
                         list_ = ReadFile(tempPath + @"routine" + @"\" + dll_name + @"\" + "server.lua");
                         WriteFile(Path + @"\" + resultsServer, list_, dll_name);
                     }
                 }
                 lbl_add.Text = "Additionnals :";
-                foreach (string _dll_name in GetCheckListBox(CheckedListBox2))
+                foreach (string dll_name in GetCheckListBox(CheckedListBox2))
                 {
-                    string dll_name = _dll_name;
                     lbl_add.Text = lbl_add.Text + "\r\n  - " + dll_name;
                     MoveFolder(tempPath + @"additionnal\" + dll_name, Path + @"\" + dll_name);
-                    var list_add = new List<string>();
-                    list_add = ReadFile(tempPath + @"additionnal" + @"\" + dll_name + ".lua");
+                    List<string> list_add = ReadFile(tempPath + @"additionnal" + @"\" + dll_name + ".lua");
                     WriteFile(Path + @"\fxmanifest.lua", list_add, dll_name);
                 }
                 Timer1.Start();
@@ -174,11 +163,9 @@ namespace ResourceCreator
             {
                 using (StreamWriter sw = new StreamWriter(path, true))
                 {
-                    string result;
                     sw.WriteLine("------------ " + label + " ------------");
-                    foreach (string _result in list)
+                    foreach (string result in list)
                     {
-                        result = _result;
                         sw.WriteLine(result);
                     }
                 }
@@ -268,9 +255,8 @@ namespace ResourceCreator
             if (File.Exists(FileName))
             {
                 string[] IniFileLines = File.ReadAllLines(FileName);
-                for (int i = 0, loopTo = IniFileLines.Length - 1; i <= loopTo; i++)
+                foreach (string line in IniFileLines)
                 {
-                    string line = IniFileLines[i];
                     if (line.ToLower().StartsWith(KeyName.ToLower()))
                     {
                         string[] kvp = line.Split(new char[] { '=' });
