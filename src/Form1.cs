@@ -48,10 +48,10 @@ namespace ResourceCreator
             node.Nodes.Add("*DUMMY*");
             TreeView1.Nodes.Add(node);
             SampleZip = ZipFile.Open(ZipPath, ZipArchiveMode.Read);
-            foreach (string rout_ in GetFoldersList("routine"))
-                CheckedListBox1.Items.Add(rout_);
-            foreach (string rout_ in GetFoldersList("additionnal"))
-                CheckedListBox2.Items.Add(rout_);
+            foreach (string routineName in GetFoldersList("routine"))
+                CheckedListBox1.Items.Add(routineName);
+            foreach (string additionalName in GetFoldersList("additionnal"))
+                CheckedListBox2.Items.Add(additionalName);
         }
 
         private void TreeView1_BeforeCollapse(object sender, TreeViewCancelEventArgs e)
@@ -101,7 +101,7 @@ namespace ResourceCreator
             {
                 if (SelectedPath == "")
                     SelectedPath = ResPath;
-                string Path = SelectedPath + TextBox1.Text;
+                string resourcePath = SelectedPath + TextBox1.Text;
                 if (Directory.Exists(tempPath))
                     Directory.Delete(tempPath, true);
                 if (Directory.Exists(SelectedPath + TextBox1.Text))
@@ -114,30 +114,30 @@ namespace ResourceCreator
                     }
                 }
                 ZipFile.ExtractToDirectory(exePath + @"\" + "sample.zip", tempPath);
-                MoveFolder(tempPath + "base", Path);
+                MoveFolder(tempPath + "base", resourcePath);
                 lbl_routines.Text = "Routines :";
-                foreach (string dll_name in GetCheckListBox(CheckedListBox1))
+                foreach (string routineName in GetCheckListBox(CheckedListBox1))
                 {
-                    lbl_routines.Text = lbl_routines.Text + "\r\n  - " + dll_name;
-                    List<string> list_;
-                    foreach (string resultsClient in GetIni(tempPath + @"routine\" + "mapfile.ini", "ClientFile"))
+                    lbl_routines.Text = lbl_routines.Text + "\r\n  - " + routineName;
+                    List<string> lines;
+                    foreach (string clientFile in GetIni(tempPath + @"routine\" + "mapfile.ini", "ClientFile"))
                     {
-                        list_ = ReadFile(tempPath + @"routine" + @"\" + dll_name + @"\" + "client.lua");
-                        WriteFile(Path + @"\" + resultsClient, list_, dll_name);
+                        lines = ReadFile(tempPath + @"routine" + @"\" + routineName + @"\" + "client.lua");
+                        WriteFile(resourcePath + @"\" + clientFile, lines, routineName);
                     }
-                    foreach (string resultsServer in GetIni(tempPath + @"routine" + @"\" + "mapfile.ini", "ServerFile"))
+                    foreach (string serverFile in GetIni(tempPath + @"routine" + @"\" + "mapfile.ini", "ServerFile"))
                     {
-                        list_ = ReadFile(tempPath + @"routine" + @"\" + dll_name + @"\" + "server.lua");
-                        WriteFile(Path + @"\" + resultsServer, list_, dll_name);
+                        lines = ReadFile(tempPath + @"routine" + @"\" + routineName + @"\" + "server.lua");
+                        WriteFile(resourcePath + @"\" + serverFile, lines, routineName);
                     }
                 }
                 lbl_add.Text = "Additionnals :";
-                foreach (string dll_name in GetCheckListBox(CheckedListBox2))
+                foreach (string additionalName in GetCheckListBox(CheckedListBox2))
                 {
-                    lbl_add.Text = lbl_add.Text + "\r\n  - " + dll_name;
-                    MoveFolder(tempPath + @"additionnal\" + dll_name, Path + @"\" + dll_name);
-                    List<string> list_add = ReadFile(tempPath + @"additionnal" + @"\" + dll_name + ".lua");
-                    WriteFile(Path + @"\fxmanifest.lua", list_add, dll_name);
+                    lbl_add.Text = lbl_add.Text + "\r\n  - " + additionalName;
+                    MoveFolder(tempPath + @"additionnal\" + additionalName, resourcePath + @"\" + additionalName);
+                    List<string> lines = ReadFile(tempPath + @"additionnal" + @"\" + additionalName + ".lua");
+                    WriteFile(resourcePath + @"\fxmanifest.lua", lines, additionalName);
                 }
                 Timer1.Start();
                 Directory.Delete(tempPath, true);
@@ -174,7 +174,7 @@ namespace ResourceCreator
 
         public List<string> ReadFile(string path)
         {
-            List<string> ReadFile = default;
+            List<string> result = default;
             string line;
             if (File.Exists(path))
             {
@@ -189,32 +189,32 @@ namespace ResourceCreator
                         line = sr.ReadLine();
                     }
                 }
-                ReadFile = list;
+                result = list;
             }
 
-            return ReadFile;
+            return result;
         }
 
         public List<string> GetCheckListBox(CheckedListBox check)
         {
-            var list_ = new List<string>();
+            var checkedItems = new List<string>();
             foreach (object item in check.CheckedItems)
             {
                 if (check.GetItemCheckState(check.Items.IndexOf(item)) != CheckState.Unchecked)
-                    list_.Add(item.ToString());
+                    checkedItems.Add(item.ToString());
             }
 
-            return list_;
+            return checkedItems;
         }
 
         public void GetResFolder()
         {
-            var path = new FolderBrowserDialog();
-            if (path.ShowDialog() == DialogResult.OK)
+            var dialog = new FolderBrowserDialog();
+            if (dialog.ShowDialog() == DialogResult.OK)
             {
-                if (path.SelectedPath.Contains("resources"))
+                if (dialog.SelectedPath.Contains("resources"))
                 {
-                    My.MySettingsProperty.Settings.ResPath = path.SelectedPath + @"\";
+                    My.MySettingsProperty.Settings.ResPath = dialog.SelectedPath + @"\";
                     ResPath = My.MySettingsProperty.Settings.ResPath;
                     My.MySettingsProperty.Settings.Save();
                 }
@@ -229,14 +229,14 @@ namespace ResourceCreator
 
         public List<string> GetFoldersList(string path)
         {
-            var ReadFile = new List<string>();
+            var folders = new List<string>();
             foreach (ZipArchiveEntry entry in SampleZip.Entries)
             {
                 if (entry.Name == "" & Regex.Matches(entry.FullName, Regex.Escape(@"/")).Count == 2 & entry.FullName.Contains(path))
-                    ReadFile.Add(entry.FullName.Replace(path, "").Replace(@"/", ""));
+                    folders.Add(entry.FullName.Replace(path, "").Replace(@"/", ""));
             }
 
-            return ReadFile;
+            return folders;
         }
 
         public void UnzipBase(string path)
@@ -251,7 +251,7 @@ namespace ResourceCreator
 
         public List<string> GetIni(string FileName, string KeyName)
         {
-            var IniFile = new List<string>();
+            var values = new List<string>();
             if (File.Exists(FileName))
             {
                 string[] IniFileLines = File.ReadAllLines(FileName);
@@ -261,12 +261,12 @@ namespace ResourceCreator
                     {
                         string[] kvp = line.Split(new char[] { '=' });
                         if (kvp.Length > 1)
-                            IniFile.Add(kvp[1]);
+                            values.Add(kvp[1]);
                     }
                 }
             }
 
-            return IniFile;
+            return values;
         }
 
         private void TextBox1_TextChanged(object sender, EventArgs e)
