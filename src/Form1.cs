@@ -33,9 +33,9 @@ namespace ResourceCreator
         {
             CheckedListBox1.Items.Clear();
             CheckedListBox2.Items.Clear();
-            if (!File.Exists(exePath + @"\" + "sample.zip"))
-                File.WriteAllBytes(exePath + @"\" + "sample.zip", My.Resources.Resources.sample);
-            ZipPath = exePath + @"\" + "sample.zip";
+            if (!File.Exists(exePath + @"\sample.zip"))
+                File.WriteAllBytes(exePath + @"\sample.zip", My.Resources.Resources.sample);
+            ZipPath = exePath + @"\sample.zip";
         }
 
         private void Form1_Shown(object sender, EventArgs e)
@@ -113,21 +113,21 @@ namespace ResourceCreator
                         return;
                     }
                 }
-                ZipFile.ExtractToDirectory(exePath + @"\" + "sample.zip", tempPath);
+                ZipFile.ExtractToDirectory(exePath + @"\sample.zip", tempPath);
                 MoveFolder(tempPath + "base", resourcePath);
                 lbl_routines.Text = "Routines :";
                 foreach (string routineName in GetCheckListBox(CheckedListBox1))
                 {
                     lbl_routines.Text = lbl_routines.Text + "\r\n  - " + routineName;
                     List<string> lines;
-                    foreach (string clientFile in GetIni(tempPath + @"routine\" + "mapfile.ini", "ClientFile"))
+                    foreach (string clientFile in GetIni(tempPath + @"routine\mapfile.ini", "ClientFile"))
                     {
-                        lines = ReadFile(tempPath + @"routine" + @"\" + routineName + @"\" + "client.lua");
+                        lines = ReadFile(tempPath + @"routine\" + routineName + @"\client.lua");
                         WriteFile(resourcePath + @"\" + clientFile, lines, routineName);
                     }
-                    foreach (string serverFile in GetIni(tempPath + @"routine" + @"\" + "mapfile.ini", "ServerFile"))
+                    foreach (string serverFile in GetIni(tempPath + @"routine\mapfile.ini", "ServerFile"))
                     {
-                        lines = ReadFile(tempPath + @"routine" + @"\" + routineName + @"\" + "server.lua");
+                        lines = ReadFile(tempPath + @"routine\" + routineName + @"\server.lua");
                         WriteFile(resourcePath + @"\" + serverFile, lines, routineName);
                     }
                 }
@@ -136,7 +136,7 @@ namespace ResourceCreator
                 {
                     lbl_add.Text = lbl_add.Text + "\r\n  - " + additionalName;
                     MoveFolder(tempPath + @"additionnal\" + additionalName, resourcePath + @"\" + additionalName);
-                    List<string> lines = ReadFile(tempPath + @"additionnal" + @"\" + additionalName + ".lua");
+                    List<string> lines = ReadFile(tempPath + @"additionnal\" + additionalName + ".lua");
                     WriteFile(resourcePath + @"\fxmanifest.lua", lines, additionalName);
                 }
                 Timer1.Start();
