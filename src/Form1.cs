@@ -232,7 +232,7 @@ namespace ResourceCreator
             var folders = new List<string>();
             foreach (ZipArchiveEntry entry in SampleZip.Entries)
             {
-                if (entry.Name == "" & Regex.Matches(entry.FullName, Regex.Escape(@"/")).Count == 2 & entry.FullName.Contains(path))
+                if (entry.Name == "" && Regex.Matches(entry.FullName, Regex.Escape(@"/")).Count == 2 && entry.FullName.Contains(path))
                     folders.Add(entry.FullName.Replace(path, "").Replace(@"/", ""));
             }
 
@@ -243,7 +243,7 @@ namespace ResourceCreator
         {
             foreach (ZipArchiveEntry entry in SampleZip.Entries)
             {
-                if (entry.Name == "" & Regex.Matches(entry.FullName, Regex.Escape(@"/")).Count == 2 & entry.FullName.Contains(path))
+                if (entry.Name == "" && Regex.Matches(entry.FullName, Regex.Escape(@"/")).Count == 2 && entry.FullName.Contains(path))
                 {
                 }
             }
